@@ -5,6 +5,71 @@ namespace ZWaveApi.ZWaveApiServiceReference {
     using System.Windows.Data;
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ZWaveApiServiceReference.IZWaveApiServer", CallbackContract=typeof(ZWaveApi.ZWaveApiServiceReference.IZWaveApiServerCallback))]
+    public interface IZWaveApiServer {
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IZWaveApiServer/RegisterForUpdates", ReplyAction="http://tempuri.org/IZWaveApiServer/RegisterForUpdatesResponse")]
+        System.IAsyncResult BeginRegisterForUpdates(System.AsyncCallback callback, object asyncState);
+        
+        void EndRegisterForUpdates(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IZWaveApiServer/UnregisterForUpdates", ReplyAction="http://tempuri.org/IZWaveApiServer/UnregisterForUpdatesResponse")]
+        System.IAsyncResult BeginUnregisterForUpdates(System.AsyncCallback callback, object asyncState);
+        
+        void EndUnregisterForUpdates(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IZWaveApiServer/Open", ReplyAction="http://tempuri.org/IZWaveApiServer/OpenResponse")]
+        System.IAsyncResult BeginOpen(System.AsyncCallback callback, object asyncState);
+        
+        bool EndOpen(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IZWaveApiServer/IsOpen", ReplyAction="http://tempuri.org/IZWaveApiServer/IsOpenResponse")]
+        System.IAsyncResult BeginIsOpen(System.AsyncCallback callback, object asyncState);
+        
+        bool EndIsOpen(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IZWaveApiServer/Close", ReplyAction="http://tempuri.org/IZWaveApiServer/CloseResponse")]
+        System.IAsyncResult BeginClose(System.AsyncCallback callback, object asyncState);
+        
+        void EndClose(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IZWaveApiServer/GetAllNodes", ReplyAction="http://tempuri.org/IZWaveApiServer/GetAllNodesResponse")]
+        System.IAsyncResult BeginGetAllNodes(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<ZWaveNode> EndGetAllNodes(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IZWaveApiServer/GetNode", ReplyAction="http://tempuri.org/IZWaveApiServer/GetNodeResponse")]
+        System.IAsyncResult BeginGetNode(byte nodeId, System.AsyncCallback callback, object asyncState);
+        
+        ZWaveNode EndGetNode(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IZWaveApiServer/GetAllNodesState", ReplyAction="http://tempuri.org/IZWaveApiServer/GetAllNodesStateResponse")]
+        System.IAsyncResult BeginGetAllNodesState(System.AsyncCallback callback, object asyncState);
+        
+        void EndGetAllNodesState(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IZWaveApiServer/GetNodeState", ReplyAction="http://tempuri.org/IZWaveApiServer/GetNodeStateResponse")]
+        System.IAsyncResult BeginGetNodeState(byte nodeId, System.AsyncCallback callback, object asyncState);
+        
+        void EndGetNodeState(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IZWaveApiServer/Info", ReplyAction="http://tempuri.org/IZWaveApiServer/InfoResponse")]
+        System.IAsyncResult BeginInfo(System.AsyncCallback callback, object asyncState);
+        
+        ZWaveInfo EndInfo(System.IAsyncResult result);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface IZWaveApiServerCallback {
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/IZWaveApiServer/NodeIsUpdate")]
+        void NodeIsUpdate(byte nodeID, CommandClass commandClass);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/IZWaveApiServer/LogIsUpdate")]
+        void LogIsUpdate(string msg);
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ZWaveApiServerClient : System.ServiceModel.DuplexClientBase<IZWaveApiServer>, IZWaveApiServer {

@@ -197,6 +197,256 @@ namespace ZWaveApi.ZWaveApiServiceReference {
             }
         }
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GenericCommandClass", Namespace="http://schemas.datacontract.org/2004/07/ZWaveApi.Net")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZWaveApi.ZWaveApiServiceReference.SwitchBinary))]
+    public class GenericCommandClass : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private byte NodeIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte NodeId {
+            get {
+                return this.NodeIdField;
+            }
+            set {
+                if ((this.NodeIdField.Equals(value) != true)) {
+                    this.NodeIdField = value;
+                    this.RaisePropertyChanged("NodeId");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SwitchBinary", Namespace="http://schemas.datacontract.org/2004/07/ZWaveApi.Net")]
+    public class SwitchBinary : ZWaveApi.ZWaveApiServiceReference.GenericCommandClass {
+        
+        private BinaryStatus StateField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public BinaryStatus State {
+            get {
+                return this.StateField;
+            }
+            set {
+                if ((this.StateField.Equals(value) != true)) {
+                    this.StateField = value;
+                    this.RaisePropertyChanged("State");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CommandClass", Namespace="http://schemas.datacontract.org/2004/07/ZWaveApi.Net")]
+    public enum CommandClass : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SwitchBinary = 37,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BinaryStatus", Namespace="http://schemas.datacontract.org/2004/07/ZWaveApi.Net")]
+    public enum BinaryStatus : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Off = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        On = 255,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GenericType", Namespace="http://schemas.datacontract.org/2004/07/ZWaveApi.Net")]
+    public enum GenericType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Unknown = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StaticController = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SwitchBinary = 16,
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ZWaveInfo", Namespace="http://schemas.datacontract.org/2004/07/ZWaveApi.Net")]
+    public class ZWaveInfo : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private byte ApplicationRevisionField;
+        
+        private byte ApplicationVersionField;
+        
+        private byte ControlNodeIDField;
+        
+        private byte ControllerCapsField;
+        
+        private string LanguageField;
+        
+        private string LibraryTypeField;
+        
+        private string LibraryVersionField;
+        
+        private int ManufacturerIdField;
+        
+        private int ProductIdField;
+        
+        private int ProductTypeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte ApplicationRevision {
+            get {
+                return this.ApplicationRevisionField;
+            }
+            set {
+                if ((this.ApplicationRevisionField.Equals(value) != true)) {
+                    this.ApplicationRevisionField = value;
+                    this.RaisePropertyChanged("ApplicationRevision");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte ApplicationVersion {
+            get {
+                return this.ApplicationVersionField;
+            }
+            set {
+                if ((this.ApplicationVersionField.Equals(value) != true)) {
+                    this.ApplicationVersionField = value;
+                    this.RaisePropertyChanged("ApplicationVersion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte ControlNodeID {
+            get {
+                return this.ControlNodeIDField;
+            }
+            set {
+                if ((this.ControlNodeIDField.Equals(value) != true)) {
+                    this.ControlNodeIDField = value;
+                    this.RaisePropertyChanged("ControlNodeID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte ControllerCaps {
+            get {
+                return this.ControllerCapsField;
+            }
+            set {
+                if ((this.ControllerCapsField.Equals(value) != true)) {
+                    this.ControllerCapsField = value;
+                    this.RaisePropertyChanged("ControllerCaps");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Language {
+            get {
+                return this.LanguageField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LanguageField, value) != true)) {
+                    this.LanguageField = value;
+                    this.RaisePropertyChanged("Language");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string LibraryType {
+            get {
+                return this.LibraryTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LibraryTypeField, value) != true)) {
+                    this.LibraryTypeField = value;
+                    this.RaisePropertyChanged("LibraryType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string LibraryVersion {
+            get {
+                return this.LibraryVersionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LibraryVersionField, value) != true)) {
+                    this.LibraryVersionField = value;
+                    this.RaisePropertyChanged("LibraryVersion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ManufacturerId {
+            get {
+                return this.ManufacturerIdField;
+            }
+            set {
+                if ((this.ManufacturerIdField.Equals(value) != true)) {
+                    this.ManufacturerIdField = value;
+                    this.RaisePropertyChanged("ManufacturerId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ProductId {
+            get {
+                return this.ProductIdField;
+            }
+            set {
+                if ((this.ProductIdField.Equals(value) != true)) {
+                    this.ProductIdField = value;
+                    this.RaisePropertyChanged("ProductId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ProductType {
+            get {
+                return this.ProductTypeField;
+            }
+            set {
+                if ((this.ProductTypeField.Equals(value) != true)) {
+                    this.ProductTypeField = value;
+                    this.RaisePropertyChanged("ProductType");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591

@@ -1,4 +1,29 @@
 namespace ZWaveApi.ZWaveApiServiceReference {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ZWaveApiServiceReference.ICommandClass")]
+    public interface ICommandClass {
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ICommandClass/GetAllCommandClass", ReplyAction="http://tempuri.org/ICommandClass/GetAllCommandClassResponse")]
+        System.IAsyncResult BeginGetAllCommandClass(byte nodeId, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<GenericCommandClass> EndGetAllCommandClass(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ICommandClass/GetCommandClass", ReplyAction="http://tempuri.org/ICommandClass/GetCommandClassResponse")]
+        System.IAsyncResult BeginGetCommandClass(byte nodeId, CommandClass commandClass, System.AsyncCallback callback, object asyncState);
+        
+        GenericCommandClass EndGetCommandClass(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ICommandClass/PutCommandClass", ReplyAction="http://tempuri.org/ICommandClass/PutCommandClassResponse")]
+        System.IAsyncResult BeginPutCommandClass(byte nodeId, GenericCommandClass commandClass, System.AsyncCallback callback, object asyncState);
+        
+        void EndPutCommandClass(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ICommandClass/RequestState", ReplyAction="http://tempuri.org/ICommandClass/RequestStateResponse")]
+        System.IAsyncResult BeginRequestState(byte nodeId, GenericCommandClass commandClass, System.AsyncCallback callback, object asyncState);
+        
+        void EndRequestState(System.IAsyncResult result);
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class CommandClassClient : System.ServiceModel.ClientBase<ICommandClass>, ICommandClass {
@@ -444,6 +469,146 @@ namespace ZWaveApi.ZWaveApiServiceReference {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetAllNodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetAllNodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<ZWaveNode> Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<ZWaveNode>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetNodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetNodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ZWaveNode Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ZWaveNode)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class InfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public InfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ZWaveInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ZWaveInfo)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class NodeIsUpdateReceivedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public NodeIsUpdateReceivedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public byte nodeID {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte)(this.results[0]));
+            }
+        }
+        
+        public CommandClass commandClass {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CommandClass)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class LogIsUpdateReceivedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public LogIsUpdateReceivedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string msg {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetAllCommandClassCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetAllCommandClassCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<GenericCommandClass> Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<GenericCommandClass>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetCommandClassCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetCommandClassCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GenericCommandClass Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GenericCommandClass)(this.results[0]));
             }
         }
     }
