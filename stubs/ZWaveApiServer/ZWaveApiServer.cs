@@ -88,6 +88,7 @@ namespace ZWaveApiServer
             NetTcpBinding binding = new NetTcpBinding(SecurityMode.None);
             host.AddServiceEndpoint(typeof(IZWaveApiServerService), binding, ZWaveApiServerAddress);
             host.AddServiceEndpoint(typeof(ICommandClassService), binding, CommandClassAddress);
+            host.Description.Behaviors.Add(new System.ServiceModel.Description.ServiceThrottlingBehavior { MaxConcurrentSessions = 1000, MaxConcurrentCalls = 1000 });
             host.Open();
             return host;
         }
