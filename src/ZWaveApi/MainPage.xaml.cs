@@ -41,8 +41,8 @@ namespace ZWaveApi
             //get the object of the control with the name "ctl"+the Command class
             ctlGeneric control = (ctlGeneric)this.FindName("ctl" + e.commandClass.ToString());
 
-            //refresh the View only if the exact control is visible 
-            if (control != null && control.Visibility == Visibility.Visible)
+            //refresh the View only if the exact control is visible and shows the updated node
+            if (control != null && control.Visibility == Visibility.Visible && ((GenericCommandClass)control.DataContext).NodeId == e.nodeID)
                 control.GetState(e.nodeID, e.commandClass);
         }
         

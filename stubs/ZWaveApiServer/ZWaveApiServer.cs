@@ -110,7 +110,7 @@ namespace ZWaveApiServer
         {
             IZWaveApiServerCallback client = OperationContext.Current.GetCallbackChannel<IZWaveApiServerCallback>();
             lock (sync)
-                if (!clients.Contains(client))
+                if (!clients.Exists(other => SessionOf(other) == SessionOf(client)))
                     clients.Add(client);
         }
 
@@ -118,7 +118,13 @@ namespace ZWaveApiServer
         {
             IZWaveApiServerCallback client = OperationContext.Current.GetCallbackChannel<IZWaveApiServerCallback>();
             lock (sync)
-                clients.Remove(client);
+                clients.RemoveAll(other => SessionOf(other) == SessionOf(client));
+        }
+
+        //a client is known by its session: under Mono its callback channel is a new object on each call
+        private static string SessionOf(IZWaveApiServerCallback client)
+        {
+            return ((IContextChannel)client).SessionId;
         }
 
         public bool Open()
