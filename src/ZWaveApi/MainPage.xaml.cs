@@ -190,7 +190,7 @@ namespace ZWaveApi
                                 ctlSwitchBinary.DataContext = zWaveObject;
                                 ctlSwitchBinary.Visibility = Visibility.Visible; 
                             };
-                            client.RequestStateAsync((sbTmp).NodeId, (GenericCommandClass)sbTmp);
+                            client.RequestStateAsync(sbTmp.NodeId, sbTmp);
                             break;
                         default:
                             break;                        

@@ -24,7 +24,7 @@ namespace ZWaveApi.Controls
             };
             //Get the nodeid from the node 
             SwitchBinary tmp = (SwitchBinary)this.DataContext; 
-            client.PutCommandClassAsync((tmp.NodeId), (GenericCommandClass)tmp);
+            client.PutCommandClassAsync(tmp.NodeId, tmp);
         }
         /// <summary>
         /// Gets for a specific command class the current "State" and refreshes the picture.
